@@ -18,8 +18,7 @@ public class WebCoreOptions
     {
         get
         {
-            string s = userDataPath;
-            return s;
+            return userDataPath;
         }
         set
         {
@@ -31,8 +30,7 @@ public class WebCoreOptions
     {
         get
         {
-            string s = pluginPath;
-            return s;
+            return pluginPath;
         }
         set
         {
@@ -44,8 +42,7 @@ public class WebCoreOptions
     {
         get
         {
-            string s = logPath;
-            return s;
+            return logPath;
         }
         set
         {
@@ -57,8 +54,7 @@ public class WebCoreOptions
     {
         get
         {
-            global::AwesomiumDotNet.LogLevel s = logLevel;
-            return s;
+            return logLevel;
         }
         set
         {
@@ -71,8 +67,7 @@ public class WebCoreOptions
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         get
         {
-            bool s = enablePlugins;
-            return s;
+            return enablePlugins;
         }
         [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         set
@@ -85,8 +80,7 @@ public class WebCoreOptions
     {
         get
         {
-            string s = userAgentOverride;
-            return s;
+            return userAgentOverride;
         }
         set
         {
