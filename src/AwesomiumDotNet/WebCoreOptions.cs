@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 namespace AwesomiumDotNet;
 
 public class WebCoreOptions
@@ -8,7 +10,7 @@ public class WebCoreOptions
 
     private string logPath;
 
-    private global::AwesomiumDotNet.LogLevel logLevel;
+    private LogLevel logLevel;
 
     private bool enablePlugins;
 
@@ -50,7 +52,7 @@ public class WebCoreOptions
         }
     }
 
-    public global::AwesomiumDotNet.LogLevel LogLevel
+    public LogLevel LogLevel
     {
         get
         {
@@ -64,12 +66,12 @@ public class WebCoreOptions
 
     public bool EnablePlugins
     {
-        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        [return: MarshalAs(UnmanagedType.U1)]
         get
         {
             return enablePlugins;
         }
-        [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+        [param: MarshalAs(UnmanagedType.U1)]
         set
         {
             enablePlugins = value;
@@ -90,6 +92,6 @@ public class WebCoreOptions
 
     public WebCoreOptions()
     {
-        LogLevel = global::AwesomiumDotNet.LogLevel.Normal;
+        LogLevel = LogLevel.Normal;
     }
 }
