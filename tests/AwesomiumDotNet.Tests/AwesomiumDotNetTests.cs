@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AwesomiumDotNet.Tests
 {
-	public class JobTests
+	public class AwesomiumDotNetTests
 	{
 		[Fact]
 		public void WebCoreOptionsStartAtNormalAndKeepWhatIsSet()
